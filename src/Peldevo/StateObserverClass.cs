@@ -13,5 +13,7 @@ namespace Peldevo {
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Unadvise();
+        
+        public virtual extern event IStateObserverEvents_OnStateChangeEventHandler OnStateChange;
     }
 }
