@@ -13,6 +13,7 @@ namespace Peldevo.Stubs
     {
         private const int REGDB_E_CLASSNOTREG = unchecked((int)0x80040154);
 
+        // the factory that ole32 holds; kept here so that it is not collected
         private static ClassFactory factory;
 
         public readonly List<string> Log = new List<string>();
