@@ -3,7 +3,7 @@ namespace Peldevo
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("C8062EC6-4654-493E-9A3D-9FA12501B8F3"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("C8062EC6-4654-493E-9A3D-9FA12501B8F3"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ISCPI_SYSTem
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)]

@@ -3,7 +3,7 @@ namespace Peldevo
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("D7FD49D2-32AB-4EFE-8FE0-9927FB5952FE"), TypeLibType((short) 0x100), ComImport, InterfaceType((short) 1)]
+    [Guid("D7FD49D2-32AB-4EFE-8FE0-9927FB5952FE"), TypeLibType(TypeLibTypeFlags.FOleAutomation), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IStateObserver
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

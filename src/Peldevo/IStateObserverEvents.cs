@@ -3,7 +3,7 @@ namespace Peldevo
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("1BC24461-0159-4701-BEF7-07CBC6E43B2B"), InterfaceType((short) 1), TypeLibType((short) 0x100), ComImport]
+    [Guid("1BC24461-0159-4701-BEF7-07CBC6E43B2B"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FOleAutomation), ComImport]
     public interface IStateObserverEvents
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

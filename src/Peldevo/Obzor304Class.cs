@@ -3,7 +3,7 @@ namespace Peldevo
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("CFDE8870-D3CF-4F1E-BC0F-8DA88D070458"), ComImport, ClassInterface((short) 0), TypeLibType((short) 11)]
+    [Guid("CFDE8870-D3CF-4F1E-BC0F-8DA88D070458"), ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FAppObject | TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FPreDeclId)]
     public class Obzor304Class : Obzor304, IObzor304
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)]

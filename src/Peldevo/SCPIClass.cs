@@ -3,7 +3,7 @@ namespace Peldevo
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("F5143EF5-E1F1-48E9-BD8E-9FCD9A596441"), ComImport, ClassInterface((short) 0)]
+    [Guid("F5143EF5-E1F1-48E9-BD8E-9FCD9A596441"), ComImport, ClassInterface(ClassInterfaceType.None)]
     public class SCPIClass : SCPI, ISCPI
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)]

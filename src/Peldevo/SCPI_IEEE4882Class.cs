@@ -3,7 +3,7 @@ namespace Peldevo
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("13FA8942-82E2-441F-AB72-518D93671B4A"), ComImport, ClassInterface((short) 0)]
+    [Guid("13FA8942-82E2-441F-AB72-518D93671B4A"), ComImport, ClassInterface(ClassInterfaceType.None)]
     public class SCPI_IEEE4882Class : SCPI_IEEE4882, ISCPI_IEEE4882
     {
         [DispId(2), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

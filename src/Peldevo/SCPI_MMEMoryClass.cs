@@ -3,7 +3,7 @@ namespace Peldevo
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("A8B2038E-A9A5-4437-AC8E-C92204E34B20"), ComImport, ClassInterface((short) 0)]
+    [Guid("A8B2038E-A9A5-4437-AC8E-C92204E34B20"), ComImport, ClassInterface(ClassInterfaceType.None)]
     public class SCPI_MMEMoryClass : SCPI_MMEMory, ISCPI_MMEMory
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

@@ -3,7 +3,7 @@ namespace Peldevo
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("2F564A81-662D-4E88-8C57-6E409A70AE3D"), ComImport, ClassInterface((short) 0)]
+    [Guid("2F564A81-662D-4E88-8C57-6E409A70AE3D"), ComImport, ClassInterface(ClassInterfaceType.None)]
     public class SCPI_SENSe_CORRectionClass : SCPI_SENSe_CORRection, ISCPI_SENSe_CORRection
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(3)]

@@ -3,7 +3,7 @@ namespace Peldevo
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("FB1DC4A9-90C1-4041-BF86-06BB76DA4985"), ClassInterface((short) 0), ComImport]
+    [Guid("FB1DC4A9-90C1-4041-BF86-06BB76DA4985"), ClassInterface(ClassInterfaceType.None), ComImport]
     public class SCPI_SENSe_CORRection_COLLect_CKIT_ORDerClass : SCPI_SENSe_CORRection_COLLect_CKIT_ORDer, ISCPI_SENSe_CORRection_COLLect_CKIT_ORDer
     {
         [SpecialName, DispId(2), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
