@@ -7,6 +7,6 @@ namespace Peldevo
     public interface IStateObserverEvents
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void OnStateChange([In, MarshalAs(UnmanagedType.I4)] int Vaue);
+        void OnStateChange([In, MarshalAs(UnmanagedType.I4)] int Value);
     }
 }

@@ -3,5 +3,5 @@ namespace Peldevo
     using System.Runtime.InteropServices;
 
     [ComVisible(false)]
-    public delegate void IStateObserverEvents_OnStateChangeEventHandler([In] int Vaue);
+    public delegate void IStateObserverEvents_OnStateChangeEventHandler([In] int Value);
 }
