@@ -8,12 +8,11 @@ namespace Peldevo
     {
         public IStateObserverEvents_OnStateChangeEventHandler m_OnStateChangeDelegate;
         public int m_dwCookie;
-        public void OnStateChange(int a)
+        public void OnStateChange(int Value)
         {
             if (m_OnStateChangeDelegate != null)
             {
-                this.m_OnStateChangeDelegate.Invoke(a);
-                return;
+                m_OnStateChangeDelegate(Value);
             }
         }
         internal IStateObserverEvents_SinkHelper()
